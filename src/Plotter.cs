@@ -86,9 +86,9 @@ namespace Lormenix.iGrid
 			for (int x = gridStep + destRect.Left; x < destRect.Right; x += gridStep)
 			{
 				lineIndex++;
-				if ((tripleLineIndex > 1) && ((lineIndex % tripleLineIndex) == 0))
+				if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
 					p.Width = 3;
-				else if ((doubleLineIndex > 1) && ((lineIndex % doubleLineIndex) == 0))
+				else if ((doubleLineIndex != 0) && ((lineIndex % doubleLineIndex) == 0))
 					p.Width = 2;
 				else p.Width = 1;
 				// The caller's pen is changed in place and keeps the last width used.

@@ -176,8 +176,8 @@ namespace Lormenix.iGrid
                 case 3:
                 case 4:
                 case 5: return YStep;
-                case 6: return 8;
-                case 7: return 10;
+                case 8: return 6;
+                case 10: return 7;
                 default: return 0;
             }
         }
