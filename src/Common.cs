@@ -37,7 +37,7 @@ namespace Lormenix.iGrid
             string path = Application.UserAppDataPath;
             
             int i = path.Length - 1;
-            while (path[i] != '\\') i--;
+            while (path[i] != Path.DirectorySeparatorChar) i--;
             path = path.Remove(i + 1);
             return path;
         }

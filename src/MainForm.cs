@@ -46,6 +46,9 @@ namespace Lormenix.iGrid
 		
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The tray icon is taken down first: under Mono a NotifyIcon left to its finalizer
+            // kills the exiting process.
+            notifyIcon.Visible = false;
             this.Hide();
             Close();
         }
@@ -95,7 +98,12 @@ namespace Lormenix.iGrid
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            this.Visible = Settings.GridVisible;
+            // Load runs inside the first Show, which would show the form again after a Hide made
+            // here, so the saved state is applied once that Show is over.
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                this.Visible = Settings.GridVisible;
+            }));
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
