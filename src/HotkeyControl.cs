@@ -44,6 +44,9 @@ namespace Lormenix.iGrid
 			// Backspace or Delete alone clears the hotkey.
 			if ((key == Keys.Back || key == Keys.Delete) && e.Modifiers == Keys.None)
 				key = Keys.None;
+			// A combination the tray menu cannot take as a shortcut records nothing.
+			else if (!ToolStripManager.IsValidShortcut(key | e.Modifiers))
+				return;
 			modifiers = e.Modifiers;
 			Hotkey = key;
 		}

@@ -121,6 +121,11 @@ namespace Lormenix.iGrid.Tests
 				Press(control, Keys.ShiftKey | Keys.Shift);
 				Assert.Equal("Control, Alt + G", control.Text);
 
+				Press(control, Keys.G);
+				Assert.Equal(Keys.G, control.Hotkey);
+				Assert.Equal(Keys.Control | Keys.Alt, control.HotkeyModifiers);
+				Assert.Equal("Control, Alt + G", control.Text);
+
 				Press(control, Keys.Back);
 				Assert.Equal(Keys.None, control.Hotkey);
 				Assert.Equal(Keys.None, control.HotkeyModifiers);
