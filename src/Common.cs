@@ -60,7 +60,7 @@ namespace Lormenix.iGrid
         internal static void SaveSettings(Settings s)
         {
             BinaryFormatter serializer = new BinaryFormatter();
-            using (FileStream fs = new FileStream(SettingsPath() + "Settings.save", FileMode.OpenOrCreate))
+            using (FileStream fs = new FileStream(SettingsPath() + "Settings.save", FileMode.Create))
             {
                 serializer.Serialize(fs, s);
             }
@@ -78,6 +78,7 @@ namespace Lormenix.iGrid
                     if (rk.GetValue("Lormenix iGrid") != null)
                         rk.DeleteValue("Lormenix iGrid");
                 }
+                rk.Close();
             }
         }
 

@@ -69,7 +69,9 @@ namespace Lormenix.iGrid
                 this.Opacity = Settings.Opacity / 100.0;
             }
             // This runs after both OK and Cancel and uses whichever key is now current.
-            HotKey.RegisterHotKey(this, Settings.HotKey, Settings.Modifiers);
+            // With no key set nothing is registered, as at the start.
+            if (Settings.HotKey != Keys.None)
+                HotKey.RegisterHotKey(this, Settings.HotKey, Settings.Modifiers);
 
             if (Settings.GridVisible) this.Show();
         }

@@ -131,7 +131,7 @@ namespace Lormenix.iGrid
 		{
 			// The clip keeps slanted lines inside destRect. It replaces any clip already on g and
 			// is left in place afterwards.
-			g.Clip = new Region(destRect);
+			g.SetClip(destRect);
 			int d = 0;
 			// The padding is applied as a plain factor of gridStep. For example, 0.3 with a step
 			// of 40 puts a second line 12 px above each main line. A result truncated to 0 draws
@@ -190,7 +190,7 @@ namespace Lormenix.iGrid
 		{
 			// The clip trims the diagonal lines, which start and end outside destRect. It stays
 			// set on g after the call.
-			g.Clip = new Region(destRect);
+			g.SetClip(destRect);
 			int lineIndex = 0;
 			double slope = 0;
 			int step = 0;
@@ -200,13 +200,14 @@ namespace Lormenix.iGrid
 			zAxisAngle = zAxisAngle * Math.PI / 180;
 
 			// The exact comparisons only match when the converted radians equal PI/2 or 0 exactly.
-			// Any other angle takes the slope branch below.
+			// Any other angle takes the slope branch below. A step that truncates to 0 (lines less
+			// than a pixel apart) draws no lines of its kind.
 			if (xAxisAngle == Math.PI / 2)
 			{
 				// When the X axis is vertical, its lines are columns spaced gridStep * zAxisScale
 				// apart.
 				step = (int)(gridStep * zAxisScale);
-				for (int x = step + destRect.Left; x < destRect.Right; x += step)
+				for (int x = step + destRect.Left; step > 0 && x < destRect.Right; x += step)
 				{
 					lineIndex++;
 					if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
@@ -224,7 +225,7 @@ namespace Lormenix.iGrid
 				// When the X axis is horizontal, its lines are rows spaced by the vertical rise of
 				// one scaled Z step.
 				step = (int)(gridStep * zAxisScale * Math.Sin(zAxisAngle));
-				for (int y = step + destRect.Top; y < destRect.Bottom; y += step)
+				for (int y = step + destRect.Top; step > 0 && y < destRect.Bottom; y += step)
 				{
 					lineIndex++;
 					if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
@@ -248,7 +249,7 @@ namespace Lormenix.iGrid
 				// i is an offset from Left. Each pass draws one line at +i and one mirrored at -i.
 				// lineIndex starts at 0, and 0 % n == 0, so the first pair is drawn at the
 				// heaviest enabled width.
-				for (int i = 0; i < destRect.Right + destRect.Height / slope - destRect.Left; i += step)
+				for (int i = 0; step > 0 && i < destRect.Right + destRect.Height / slope - destRect.Left; i += step)
 				{
 					if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
 						p.Width = 3;
@@ -291,7 +292,8 @@ namespace Lormenix.iGrid
 				// When the Z axis is horizontal, the rows are spaced by the vertical rise of one X
 				// step.
 				step = (int)(gridStep * Math.Sin(xAxisAngle));
-				for (int y = step + destRect.Top; y < destRect.Bottom; y += step)
+				lineIndex = 0;
+				for (int y = step + destRect.Top; step > 0 && y < destRect.Bottom; y += step)
 				{
 					lineIndex++;
 					if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
@@ -311,7 +313,7 @@ namespace Lormenix.iGrid
 				// without zAxisScale.
 				step = (int)(gridStep * (Math.Cos(xAxisAngle) + Math.Sin(xAxisAngle) / slope));
 				lineIndex = 0;
-				for (int x = destRect.Left; x < destRect.Right + destRect.Height / slope; x += step)
+				for (int x = destRect.Left; step > 0 && x < destRect.Right + destRect.Height / slope; x += step)
 				{
 					if ((tripleLineIndex != 0) && ((lineIndex % tripleLineIndex) == 0))
 						p.Width = 3;
@@ -338,7 +340,7 @@ namespace Lormenix.iGrid
 					Math.Cos(xAxisAngle) + zAxisScale * Math.Cos(zAxisAngle)));
 				p.Width = 1;
 				lineIndex = 0;
-				for (int x = destRect.Left; x < destRect.Right; x += yStep)
+				for (int x = destRect.Left; yStep > 0 && x < destRect.Right; x += yStep)
 				{
 					lineIndex++;
 					if (yAxisStep > 0)
@@ -411,7 +413,7 @@ namespace Lormenix.iGrid
 					double a = 180 * Math.Atan(2) / Math.PI;
 					x = 0;
 					z = a;
-					zScale = 0.4 / Math.Sin(a);
+					zScale = 0.4 / Math.Sin(Math.PI * a / 180);
 					break;
 			}
 			Plotter.PlotAxis(g, p, destRect, gridStep, doubleLineIndex, tripleLineIndex, x, z, zScale, yAxisStep);		

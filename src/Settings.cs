@@ -228,7 +228,7 @@ namespace Lormenix.iGrid
                         case 5: XAngle = 0; ZAngle = 30; ZScale = 0.5; break;
                         case 6: XAngle = 0; ZAngle = (180 * Math.Atan(0.5) / Math.PI); ZScale = 0.5; break;
                         case 7: zScale = (180 * Math.Atan(2) / Math.PI);
-                            XAngle = 0; ZAngle = zScale; ZScale = 0.4 / Math.Sin(zScale); break;
+                            XAngle = 0; ZAngle = zScale; ZScale = 0.4 / Math.Sin(Math.PI * zScale / 180); break;
                     }
 
                     // Every axonometric preset resets these, whatever i is.

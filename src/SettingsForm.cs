@@ -142,6 +142,8 @@ namespace Lormenix.iGrid
 		
 		void listBoxColor_DrawItem(object sender, DrawItemEventArgs e)
 		{
+			// The selection area of an empty combo, or one with nothing selected, comes with index -1.
+			if (e.Index < 0) return;
 			using (Brush brush = new SolidBrush(Colors[e.Index]))
 			{
 				e.Graphics.FillRectangle(brush, e.Bounds);

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Lormenix.iGrid.Tests
@@ -105,6 +106,10 @@ namespace Lormenix.iGrid.Tests
 			{
 				Assert.False(WholeColumn(b, yStep));
 			}
+			// At X 0° and Z 1° the rows would lie under a pixel apart: the drawing still ends.
+			s.XAngle = 0;
+			s.ZAngle = 1;
+			Assert.True(Task.Run(() => Draw(s).Dispose()).Wait(10000));
 		}
 
 		[Fact]

@@ -110,22 +110,31 @@ namespace Lormenix.iGrid.Tests
 		[Fact]
 		public void SettingsOkSavesAppliesOpacityAndWritesTheRunEntry()
 		{
-			using (RegistryKey run = Registry.CurrentUser.CreateSubKey(RunKey))
+			Registry.CurrentUser.CreateSubKey(RunKey).Close();
 			using (Running grid = new Running())
 			{
 				Answer(grid, true, 16, "buttonOK");
 				Assert.Equal(0.80, grid.Form.Opacity, 2);
 				Assert.Equal(80, Common.LoadSettings().Opacity);
-				Assert.NotNull(run.GetValue("Lormenix iGrid"));
+				Assert.NotNull(RunEntry());
 
 				Answer(grid, false, 16, "buttonOK");
-				Assert.Null(run.GetValue("Lormenix iGrid"));
+				Assert.Null(RunEntry());
 
 				Answer(grid, true, 4, "buttonCancel");
 				Assert.Equal(0.80, grid.Form.Opacity, 2);
 				Assert.Equal(80, Common.LoadSettings().Opacity);
 				Assert.True(grid.Form.Visible);
 			}
+		}
+
+		/// <summary>
+		/// Read through a key of its own: under Mono a key that another one closes no longer sees the values.
+		/// </summary>
+		static object RunEntry()
+		{
+			using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey))
+				return run.GetValue("Lormenix iGrid");
 		}
 
 		static void Answer(Running grid, bool autorun, int opacity, string button)

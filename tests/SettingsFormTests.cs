@@ -31,6 +31,9 @@ namespace Lormenix.iGrid.Tests
 				Assert.Equal(GridType.Axonometric, form.Settings.GridType);
 				Assert.Equal(45, form.Settings.XAngle);
 				Assert.Equal(45, form.Settings.ZAngle);
+				// The top view's Z step rises 0.4 of a grid step at atan(2).
+				Get<ListBox>(form, "listBoxAxonometric").SelectedIndex = 7;
+				Assert.Equal(0.4, form.Settings.ZScale * Math.Sin(Math.Atan(2)), 2);
 
 				Get<RadioButton>(form, "radioButtonHandwriting").Checked = true;
 				Get<ListBox>(form, "listBoxHandwriting").SelectedIndex = 7;
@@ -52,6 +55,7 @@ namespace Lormenix.iGrid.Tests
 				Assert.Equal(20, colours.Items.Count);
 				Assert.Equal(3, colours.SelectedIndex);
 
+				Call(form, "listBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), -1, DrawItemState.None));
 				Call(form, "listBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), 12, DrawItemState.None));
 				Assert.Equal(Color.Blue.ToArgb(), b.GetPixel(5, 5).ToArgb());
 
