@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 using Xunit;
 
 namespace Lormenix.iGrid.Tests
@@ -109,7 +109,9 @@ namespace Lormenix.iGrid.Tests
 			// At X 0° and Z 1° the rows would lie under a pixel apart: the drawing still ends.
 			s.XAngle = 0;
 			s.ZAngle = 1;
-			Assert.True(Task.Run(() => Draw(s).Dispose()).Wait(10000));
+			Thread draw = new Thread(() => Draw(s).Dispose()) { IsBackground = true };
+			draw.Start();
+			Assert.True(draw.Join(10000));
 		}
 
 		[Fact]
