@@ -7,7 +7,7 @@ namespace Lormenix.iGrid
     static class HotKey
     {
         [DllImport("user32.dll", EntryPoint = "RegisterHotKey")]
-        static extern bool RegisterHotKey(IntPtr hWnd, int id, int fsModifiers, int vlc);
+        static extern bool RegisterHotKey(IntPtr hWnd, int id, int fsModifiers, int vk);
 
         [DllImport("user32.dll", EntryPoint = "UnregisterHotKey")]
         static extern bool UnregisterHotKey(IntPtr hWnd, int id);
