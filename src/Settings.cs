@@ -188,7 +188,7 @@ namespace Lormenix.iGrid
         /// </summary>
         internal void SetDefaults(GridType gridType, int i)
         {
-            double zScale;
+            double zAngle;
             switch (gridType)
             {
                 case GridType.Orthogonal:
@@ -227,8 +227,8 @@ namespace Lormenix.iGrid
                         case 4: XAngle = 7; ZAngle = 47; ZScale = 0.5; break;
                         case 5: XAngle = 0; ZAngle = 30; ZScale = 0.5; break;
                         case 6: XAngle = 0; ZAngle = (180 * Math.Atan(0.5) / Math.PI); ZScale = 0.5; break;
-                        case 7: zScale = (180 * Math.Atan(2) / Math.PI);
-                            XAngle = 0; ZAngle = zScale; ZScale = 0.4 / Math.Sin(Math.PI * zScale / 180); break;
+                        case 7: zAngle = (180 * Math.Atan(2) / Math.PI);
+                            XAngle = 0; ZAngle = zAngle; ZScale = 0.4 / Math.Sin(Math.PI * zAngle / 180); break;
                     }
 
                     // Every axonometric preset resets these, whatever i is.
