@@ -237,7 +237,7 @@ namespace Lormenix.iGrid {
 			this.comboBoxColor.Name = "comboBoxColor";
 			this.comboBoxColor.Size = new System.Drawing.Size(172, 21);
 			this.comboBoxColor.TabIndex = 2;
-			this.comboBoxColor.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.listBoxColor_DrawItem);
+			this.comboBoxColor.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBoxColor_DrawItem);
 			this.comboBoxColor.SelectedIndexChanged += new System.EventHandler(this.comboBoxColor_SelectedIndexChanged);
 			// 
 			// panelPreview

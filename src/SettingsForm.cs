@@ -140,7 +140,7 @@ namespace Lormenix.iGrid
 		}
 
 		
-		void listBoxColor_DrawItem(object sender, DrawItemEventArgs e)
+		void comboBoxColor_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			// The selection area of an empty combo, or one with nothing selected, comes with index -1.
 			if (e.Index < 0) return;

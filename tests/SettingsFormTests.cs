@@ -55,8 +55,8 @@ namespace Lormenix.iGrid.Tests
 				Assert.Equal(20, colours.Items.Count);
 				Assert.Equal(3, colours.SelectedIndex);
 
-				Call(form, "listBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), -1, DrawItemState.None));
-				Call(form, "listBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), 12, DrawItemState.None));
+				Call(form, "comboBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), -1, DrawItemState.None));
+				Call(form, "comboBoxColor_DrawItem", colours, new DrawItemEventArgs(g, colours.Font, new Rectangle(0, 0, 10, 10), 12, DrawItemState.None));
 				Assert.Equal(Color.Blue.ToArgb(), b.GetPixel(5, 5).ToArgb());
 
 				colours.SelectedIndex = 12;
