@@ -30,7 +30,7 @@ namespace Lormenix.iGrid {
 		private System.Windows.Forms.RadioButton radioButtonAxonometric;
 		private System.Windows.Forms.RadioButton radioButtonOrthogonal;
 		private System.Windows.Forms.RadioButton radioButtonHandwriting;
-		private System.Windows.Forms.GroupBox groupBoxGidSettings;
+		private System.Windows.Forms.GroupBox groupBoxGridSettings;
 		private System.Windows.Forms.Panel panelHandwriting;
 		private System.Windows.Forms.ListBox listBoxHandwriting;
 		private System.Windows.Forms.Panel panelAxonometric;
@@ -86,7 +86,7 @@ namespace Lormenix.iGrid {
 			this.radioButtonHandwriting = new System.Windows.Forms.RadioButton();
 			this.radioButtonAxonometric = new System.Windows.Forms.RadioButton();
 			this.radioButtonOrthogonal = new System.Windows.Forms.RadioButton();
-			this.groupBoxGidSettings = new System.Windows.Forms.GroupBox();
+			this.groupBoxGridSettings = new System.Windows.Forms.GroupBox();
 			this.panelOrthogonal = new System.Windows.Forms.Panel();
 			this.listBoxOrthogonal = new System.Windows.Forms.ListBox();
 			this.panelOrthogonalControls = new System.Windows.Forms.Panel();
@@ -130,7 +130,7 @@ namespace Lormenix.iGrid {
 			this.hotkeyControl = new HotkeyControl();
 			((System.ComponentModel.ISupportInitialize)(this.trackBarOpacity)).BeginInit();
 			this.groupBoxGridType.SuspendLayout();
-			this.groupBoxGidSettings.SuspendLayout();
+			this.groupBoxGridSettings.SuspendLayout();
 			this.panelOrthogonal.SuspendLayout();
 			this.panelOrthogonalControls.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownGridStep)).BeginInit();
@@ -298,18 +298,18 @@ namespace Lormenix.iGrid {
 			this.radioButtonOrthogonal.UseVisualStyleBackColor = true;
 			this.radioButtonOrthogonal.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			// 
-			// groupBoxGidSettings
+			// groupBoxGridSettings
 			// 
-			this.groupBoxGidSettings.Controls.Add(this.panelOrthogonal);
-			this.groupBoxGidSettings.Controls.Add(this.panelAxonometric);
-			this.groupBoxGidSettings.Controls.Add(this.panelHandwriting);
-			this.groupBoxGidSettings.Location = new System.Drawing.Point(12, 61);
-			this.groupBoxGidSettings.Name = "groupBoxGidSettings";
-			this.groupBoxGidSettings.Padding = new System.Windows.Forms.Padding(8, 2, 8, 8);
-			this.groupBoxGidSettings.Size = new System.Drawing.Size(387, 274);
-			this.groupBoxGidSettings.TabIndex = 1;
-			this.groupBoxGidSettings.TabStop = false;
-			this.groupBoxGidSettings.Text = "Grid settings";
+			this.groupBoxGridSettings.Controls.Add(this.panelOrthogonal);
+			this.groupBoxGridSettings.Controls.Add(this.panelAxonometric);
+			this.groupBoxGridSettings.Controls.Add(this.panelHandwriting);
+			this.groupBoxGridSettings.Location = new System.Drawing.Point(12, 61);
+			this.groupBoxGridSettings.Name = "groupBoxGridSettings";
+			this.groupBoxGridSettings.Padding = new System.Windows.Forms.Padding(8, 2, 8, 8);
+			this.groupBoxGridSettings.Size = new System.Drawing.Size(387, 274);
+			this.groupBoxGridSettings.TabIndex = 1;
+			this.groupBoxGridSettings.TabStop = false;
+			this.groupBoxGridSettings.Text = "Grid settings";
 			// 
 			// panelOrthogonal
 			// 
@@ -960,7 +960,7 @@ namespace Lormenix.iGrid {
 			this.Controls.Add(this.labelHotKey);
 			this.Controls.Add(this.hotkeyControl);
 			this.Controls.Add(this.labelColor);
-			this.Controls.Add(this.groupBoxGidSettings);
+			this.Controls.Add(this.groupBoxGridSettings);
 			this.DoubleBuffered = true;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
@@ -972,7 +972,7 @@ namespace Lormenix.iGrid {
 			((System.ComponentModel.ISupportInitialize)(this.trackBarOpacity)).EndInit();
 			this.groupBoxGridType.ResumeLayout(false);
 			this.groupBoxGridType.PerformLayout();
-			this.groupBoxGidSettings.ResumeLayout(false);
+			this.groupBoxGridSettings.ResumeLayout(false);
 			this.panelOrthogonal.ResumeLayout(false);
 			this.panelOrthogonalControls.ResumeLayout(false);
 			this.panelOrthogonalControls.PerformLayout();
