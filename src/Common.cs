@@ -26,7 +26,7 @@ namespace Lormenix.iGrid
                 
                 case GridType.Handwriting:
                     Plotter.PlotHandwriting(g, p, new Rectangle(0, 0, w, h), 
-                        s. GridStep, s.SecondLine, s. SecondPadding, s.SlantingLines, s.SlantingStep, s.SlantingAngle);
+                        s.GridStep, s.SecondLine, s.SecondPadding, s.SlantingLines, s.SlantingStep, s.SlantingAngle);
                     break;
                 default: break;
             }
