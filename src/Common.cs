@@ -10,8 +10,6 @@ namespace Lormenix.iGrid
 {
     static class Common
     {
-        const int step = 25;
-        
         internal static void Draw(Graphics g, Pen p, int w, int h, Settings s)
         {
             switch (s.GridType)
