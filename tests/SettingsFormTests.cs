@@ -139,8 +139,7 @@ namespace Lormenix.iGrid.Tests
 
 		static void Press(HotkeyControl control, Keys keys)
 		{
-			typeof(HotkeyControl).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-				.Invoke(control, new object[] { new KeyEventArgs(keys) });
+			Call(control, "OnKeyDown", new KeyEventArgs(keys));
 		}
 	}
 }
